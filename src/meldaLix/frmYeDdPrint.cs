@@ -1,4 +1,4 @@
-using cspModCommon;
+using pelnodexModCommon;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using cspModCommon;
+using pelnodexModCommon;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 
@@ -42,7 +42,7 @@ namespace meldaLix
         {
             this.Load += new EventHandler(frmYeAdd_Load);
             this.FormClosed += new FormClosedEventHandler(frmYeAdd_FormClosed);
-            YUsrR = default(cspVarSetup.clsVarSetup.userRecord);
+            YUsrR = default(pelnodexVarSetup.clsVarSetup.userRecord);
             InitializeComponent();
         }
 
@@ -1358,7 +1358,7 @@ namespace meldaLix
 
         internal virtual DevComponents.DotNetBar.LabelX LabelX3 { get; set; }
 
-        public cspVarSetup.clsVarSetup.userRecord YUsrR;
+        public pelnodexVarSetup.clsVarSetup.userRecord YUsrR;
         private void frmYeAdd_Load(object sender, EventArgs e)
         {
             Environment_Setting();
@@ -1522,7 +1522,7 @@ namespace meldaLix
                     chasu = Conversions.ToInteger(Strings.Trim(Conversions.ToString(((ComboBox)modYebang.FindControlByName("com_Chasu" + Conversions.ToString(i), this)).SelectedValue)));
                     sterm = Operators.CompareString(Strings.Trim(((TextBox)modYebang.FindControlByName("txt_sTerm" + Conversions.ToString(i), this)).Text), "", false) == 0 ? 0.0f : (float)(Versioned.IsNumeric(((TextBox)modYebang.FindControlByName("txt_sTerm" + Conversions.ToString(i), this)).Text) ? Conversions.ToSingle(((TextBox)modYebang.FindControlByName("txt_sTerm" + Conversions.ToString(i), this)).Text) : 0.0);
                     eterm = Operators.CompareString(Strings.Trim(((TextBox)modYebang.FindControlByName("txt_eTerm" + Conversions.ToString(i), this)).Text), "", false) == 0 ? 0.0f : (float)(Versioned.IsNumeric(((TextBox)modYebang.FindControlByName("txt_eTerm" + Conversions.ToString(i), this)).Text) ? Conversions.ToSingle(((TextBox)modYebang.FindControlByName("txt_eTerm" + Conversions.ToString(i), this)).Text) : 0.0);
-                    danwi = Strings.Trim(Conversions.ToString(((ComboBox)modYebang.FindControlByName("com_Danwi" + Conversions.ToString(i), this)).SelectedValue));
+                    danwi = Strings.Trim(((ComboBox)modYebang.FindControlByName("com_Danwi" + Conversions.ToString(i), this)).Text);
                     if (Operators.CompareString(danwi, "", false) == 0)
                         danwi = "개월";
                     if (Operators.CompareString(danwi, "주", false) == 0)

@@ -8,8 +8,8 @@ namespace meldaLix
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using cspModCommon;
-using static cspModCommon.modCommon;
+    using pelnodexModCommon;
+using static pelnodexModCommon.modCommon;
     [DesignerGenerated]
     public partial class frmYeFuPrint : DevComponents.DotNetBar.OfficeForm
     {

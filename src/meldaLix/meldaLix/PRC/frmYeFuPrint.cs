@@ -6,8 +6,8 @@ namespace meldaLix
     using System.Data;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using cspModCommon;
-using static cspModCommon.modCommon;
+    using pelnodexModCommon;
+using static pelnodexModCommon.modCommon;
     public partial class frmYeFuPrint : DevComponents.DotNetBar.OfficeForm
     {
         public void Environment_Setting()
@@ -22,7 +22,7 @@ using static cspModCommon.modCommon;
             {
                 this.txt_Chart.Text = Conversions.ToString(oraReader.Rows[0]["wj_chart"]);
                 this.txt_suName.Text = Conversions.ToString(oraReader.Rows[0]["wj_suname"]);
-                string left = modCommon.NaiGaesan(Strings.Format(DateTime.Now, "yyyyMMdd"), Conversions.ToString(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(oraReader.Rows[0]["wj_jumin"], null, "Value", new object[0], null, null, null))));
+                string left = modCommon.NaiGaesan(Strings.Format(DateTime.Now, "yyyyMMdd"), Conversions.ToString(oraReader.Rows[0]["wj_jumin"]));
                 string str3 = Conversions.ToString(oraReader.Rows[0]["wj_sex"]);
                 if (Conversion.Val(left) < 8.0)
                 {
@@ -104,7 +104,7 @@ using static cspModCommon.modCommon;
             cmdText += "\nSELECT IFNULL(ye_mcode, '') as ye_mcode, IFNULL(kt_myung, '') as kt_myung, IFNULL(ye_chasu, '') as ye_chasu, IFNULL(ye_sterm, '') as ye_sterm";
             cmdText += "\n     , IFNULL(ye_eterm, '') as ye_eterm, IFNULL(ye_danwi, '') as ye_danwi, IFNULL(ye_chamgo, '') as ye_chamgo";
             cmdText += "\nFROM kt, yb";
-            cmdText += "\n       LEFT OUTER JOIN ye on ye_mcode = yb_mcode and ye_chasu > yb_chasu";
+            cmdText += "\n       INNER JOIN ye on ye_mcode = yb_mcode and ye_chasu > yb_chasu";
             cmdText += "\nWHERE substring(kt_code,1,2) = '13'";
             cmdText += "\n  AND substring(kt_code,3,2) = yb_mcode";
             cmdText = cmdText + "\n  AND yb_chart = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(this.txt_Chart.Text ?? "") + "'";
