@@ -212,20 +212,21 @@ namespace FarPoint.Win.Spread
         {
             foreach (StringAlignment align in new[] { StringAlignment.Near, StringAlignment.Center, StringAlignment.Far })
             {
-                var parts = new List<KeyValuePair<string, Font>>();
+                var parts = new List<Tuple<string, Font, float>>();
                 float width = 0;
                 foreach (Segment segment in line)
                 {
                     if (segment.Align != align || segment.Text.Length == 0) continue;
                     string text = segment.Text.ToString().Replace(PageMark.ToString(), page.ToString()).Replace(CountMark.ToString(), pages.ToString());
-                    parts.Add(new KeyValuePair<string, Font>(text, segment.Font));
-                    width += g.MeasureString(text, segment.Font).Width;
+                    float partWidth = g.MeasureString(text, segment.Font).Width;
+                    parts.Add(Tuple.Create(text, segment.Font, partWidth));
+                    width += partWidth;
                 }
                 float x = align == StringAlignment.Near ? bounds.Left : align == StringAlignment.Center ? bounds.Left + (bounds.Width - width) / 2 : bounds.Right - width;
                 foreach (var part in parts)
                 {
-                    g.DrawString(part.Key, part.Value, Brushes.Black, x, y);
-                    x += g.MeasureString(part.Key, part.Value).Width;
+                    g.DrawString(part.Item1, part.Item2, Brushes.Black, x, y);
+                    x += part.Item3;
                 }
             }
         }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualBasic
 {
     public enum MsgBoxStyle
     {
-        OkOnly = 0, OkCancel = 1, YesNo = 4, Critical = 16, Question = 32, Exclamation = 48, Information = 64
+        OkOnly = 0, Information = 64
     }
 
     public enum MsgBoxResult
@@ -65,11 +65,6 @@ namespace Microsoft.VisualBasic
             double result;
             return double.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : 0;
         }
-
-        public static double Val(object expression)
-        {
-            return Val(CompilerServices.Conversions.ToString(expression));
-        }
     }
 
     public static class Information
@@ -99,13 +94,8 @@ namespace Microsoft.VisualBasic
     {
         public static DateTime DateAdd(string interval, double number, DateTime dateValue)
         {
-            switch (interval)
-            {
-                case "d": return dateValue.AddDays((int)number);
-                case "m": return dateValue.AddMonths((int)number);
-                case "yyyy": return dateValue.AddYears((int)number);
-            }
-            throw new ArgumentException("interval: " + interval);
+            if (interval != "d") throw new ArgumentException("interval: " + interval);
+            return dateValue.AddDays((int)number);
         }
     }
 }
