@@ -222,6 +222,7 @@ namespace meldaLix.Tests
                 Assert.Contains("예방접종향후일정출력", text);
                 Assert.Contains("DTaP", text);
                 Assert.Contains("2차참고", text);
+                Assert.Contains("~" + Korean(Child.AddDays(30)), text);
             });
         }
 

@@ -14,6 +14,7 @@ namespace FarPoint.Win.Spread
     {
         private const char PageMark = '\u0001';
         private const char CountMark = '\u0002';
+        private const float Fine = 10;
 
         private class Segment
         {
@@ -35,7 +36,7 @@ namespace FarPoint.Win.Spread
             this.sheet = sheet;
             this.info = sheet.PrintInfo ?? new PrintInfo();
             this.font = font;
-            header = ParseHeader(info.Header ?? "", font);
+            header = ParseHeader(info.Header ?? "", OnPaper(font, 1));
             rows = sheet.UsedRowCount();
         }
 
@@ -110,7 +111,7 @@ namespace FarPoint.Win.Spread
                         i++;
                         if (kind == 'n') name = ReadQuoted(text, ref i);
                         else if (kind == 'z') size = float.Parse(ReadQuoted(text, ref i), System.Globalization.CultureInfo.InvariantCulture);
-                        else if (kind == 's') fonts[ReadNumber(text, ref i)] = new Font(name, size, style);
+                        else if (kind == 's') fonts[ReadNumber(text, ref i)] = new Font(name, size, style, GraphicsUnit.World);
                         else
                         {
                             FontStyle flag = kind == 'b' ? FontStyle.Bold : kind == 'i' ? FontStyle.Italic : kind == 'u' ? FontStyle.Underline : FontStyle.Strikeout;
@@ -171,6 +172,7 @@ namespace FarPoint.Win.Spread
                 total += sheet.Columns.Get(c).Width * points;
             }
             float scale = info.UseSmartPrint && total > bounds.Width ? bounds.Width / total : 1;
+            Font cellFont = OnPaper(font, scale * Fine);
 
             int last = Math.Min(rows, nextRow + perPage);
             for (int r = nextRow - 1; r < last; r++)
@@ -178,26 +180,36 @@ namespace FarPoint.Win.Spread
                 float x = bounds.Left;
                 if (rowHeader)
                 {
-                    DrawCell(g, r < nextRow ? "" : (r + 1).ToString(), x, y, 40 * points * scale, rowHeight);
+                    DrawCell(g, cellFont, r < nextRow ? "" : (r + 1).ToString(), x, y, 40 * points * scale, rowHeight);
                     x += 40 * points * scale;
                 }
                 foreach (int c in columns)
                 {
                     float width = sheet.Columns.Get(c).Width * points * scale;
-                    DrawCell(g, r < nextRow ? sheet.Columns.Get(c).Label : sheet.TextAt(r, c), x, y, width, rowHeight);
+                    DrawCell(g, cellFont, r < nextRow ? sheet.Columns.Get(c).Label : sheet.TextAt(r, c), x, y, width, rowHeight);
                     x += width;
                 }
                 y += rowHeight;
             }
             nextRow = last;
+            cellFont.Dispose();
             e.HasMorePages = nextRow < rows;
         }
 
-        private void DrawCell(Graphics g, string text, float x, float y, float width, float height)
+        private void DrawCell(Graphics g, Font cellFont, string text, float x, float y, float width, float height)
         {
             if (info.ShowGrid) g.DrawRectangle(Pens.Black, x, y, width, height);
+            // In tenths of a point: Pango rounds each glyph's advance to a whole unit, which widens text in points.
+            g.ScaleTransform(1 / Fine, 1 / Fine);
             using (var format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.Character, FormatFlags = StringFormatFlags.NoWrap })
-                g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y, Math.Max(0, width - 4), height), format);
+                g.DrawString(text, cellFont, Brushes.Black, new RectangleF((x + 2) * Fine, y * Fine, Math.Max(0, width - 4) * Fine, height * Fine), format);
+            g.ResetTransform();
+        }
+
+        // Mono draws a font sized in points 96/72 too large on a page in points; in world units it holds its size.
+        private static Font OnPaper(Font font, float scale)
+        {
+            return new Font(font.FontFamily, font.SizeInPoints * scale, font.Style, GraphicsUnit.World);
         }
 
         private float LineHeight(List<Segment> line, Graphics g)
