@@ -23,7 +23,9 @@ start_database() {
     rm -rf "$DATA"
     mkdir -p "$DATA"
     mariadb-install-db --datadir="$DATA" --user=root --auth-root-authentication-method=socket >/dev/null
+    openssl req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=localhost -keyout "$DATA/key.pem" -out "$DATA/cert.pem" 2>/dev/null
     mariadbd --datadir="$DATA" --socket="$SOCK" --port=$PORT --bind-address=127.0.0.1 --user=root \
+        --ssl-cert="$DATA/cert.pem" --ssl-key="$DATA/key.pem" \
         --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci >"$DATA.log" 2>&1 &
     STARTED+=($!)
     for _ in $(seq 60); do mariadb-admin --socket="$SOCK" ping >/dev/null 2>&1 && break; sleep 0.5; done

@@ -14,7 +14,7 @@ namespace meldaLixExample
         {
             var settings = ConfigurationManager.AppSettings;
             var con = new MySqlConnection("Server=" + settings["server"] + ";Port=" + settings["port"] + ";User Id=" + settings["user"] +
-                                          ";Password=" + settings["password"] + ";CharSet=utf8mb4;SslMode=None");
+                                          ";Password=" + settings["password"] + ";CharSet=utf8mb4;SslMode=Required");
             con.Open();
             var suRec = new pelnodexVarSetup.clsVarSetup.SuRec { DBDir = settings["database"] };
             var yebang = new meldaLix.clsYebang();
@@ -23,8 +23,8 @@ namespace meldaLixExample
             {
                 case "YeAdd": yebang.YeAdd(suRec, con); break;
                 case "YeList": yebang.YeList(suRec, con, DateTime.Now.ToString("yyyyMMdd")); break;
-                case "YeDdPrint": yebang.YeDdPrint(suRec, con, args[1], args[2], args[3]); break;
-                case "YeFuPrint": yebang.YeFuPrint(suRec, con, args[1], args[2], args[3]); break;
+                case "YeDdPrint" when args.Length > 3: yebang.YeDdPrint(suRec, con, args[1], args[2], args[3]); break;
+                case "YeFuPrint" when args.Length > 3: yebang.YeFuPrint(suRec, con, args[1], args[2], args[3]); break;
                 default:
                     Console.Error.WriteLine("usage: meldaLixExample YeAdd | YeList | YeDdPrint CHART NAME JUMIN | YeFuPrint CHART NAME JUMIN");
                     return;
