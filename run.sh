@@ -2,7 +2,7 @@
 # ./run.sh test                        builds everything and runs all tests
 # ./run.sh example YeAdd|YeList        starts the example on its sample data
 # ./run.sh example YeDdPrint|YeFuPrint CHART NAME JUMIN
-# Starts a throwaway MariaDB on loopback, Xvfb and the cups-pdf printer where they aren't running,
+# Starts a throwaway MariaDB on loopback, Xvfb and the cups-pdf printers where they aren't running,
 # and stops what it started.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -46,7 +46,9 @@ start_printer() {
         STARTED+=($!)
         for _ in $(seq 30); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
     fi
-    lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E
+    for printer in PDF PDF2; do
+        lpstat -p $printer >/dev/null 2>&1 || lpadmin -p $printer -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E
+    done
     lpadmin -d PDF
 }
 

@@ -138,8 +138,9 @@ namespace meldaLix.Tests
             return rows;
         }
 
-        // Runs an action while a timer answers each dialog it opens with OK; returns the dialogs' texts.
-        public static List<string> Answering(Action action)
+        // Runs an action while a timer answers each dialog it opens with OK, in a print dialog after picking
+        // the printer where one is named; returns the dialogs' texts.
+        public static List<string> Answering(Action action, string printer = null)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
@@ -149,7 +150,12 @@ namespace meldaLix.Tests
                 {
                     var field = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     texts.Add(field != null ? (string)field.GetValue(dialog) : dialog.Text);
-                    dialog.DialogResult = DialogResult.OK;
+                    if (printer != null && dialog.Text == "Print")
+                    {
+                        Pick(dialog, printer);
+                        dialog.AcceptButton.PerformClick();
+                    }
+                    else dialog.DialogResult = DialogResult.OK;
                 }
             };
             timer.Start();
@@ -164,13 +170,32 @@ namespace meldaLix.Tests
             return texts;
         }
 
-        // Clicks 출력, answers the print dialog, and returns the text of the PDF that the printer made.
-        public static string Printed(Control form)
+        private static void Pick(Control dialog, string printer)
+        {
+            foreach (Control control in dialog.Controls)
+            {
+                if (control is ComboBox) ((ComboBox)control).SelectedItem = printer;
+                Pick(control, printer);
+            }
+        }
+
+        // The jobs that CUPS has finished on the printer.
+        public static int Finished(string printer)
+        {
+            var process = Process.Start(new ProcessStartInfo("lpstat", "-W completed -o " + printer) { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return text.Split('\n').Count(line => line.StartsWith(printer + "-"));
+        }
+
+        // Clicks 출력, answers the print dialog (picking the printer where one is named), and returns the text
+        // of the PDF that the printer made.
+        public static string Printed(Control form, string printer = null)
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
             Directory.CreateDirectory(folder);
             var before = new HashSet<string>(Directory.GetFiles(folder, "*.pdf"));
-            Answering(() => Click(form, "btn_mPrint"));
+            Answering(() => Click(form, "btn_mPrint"), printer);
             for (int i = 0; i < 120; i++)
             {
                 string pdf = Directory.GetFiles(folder, "*.pdf").FirstOrDefault(file => !before.Contains(file));

@@ -28,9 +28,9 @@ namespace meldaLix.Tests
             var form = Form<frmYeList>();
             Find<DateTimePicker>(form, "dt_Symd").Value = Today.AddYears(-1);
             Find<DateTimePicker>(form, "dt_Eymd").Value = Today;
-            Find<ComboBox>(form, "com_YeCode").SelectedValue = code;
+            if (code != null) Find<ComboBox>(form, "com_YeCode").SelectedValue = code;
             Find<CheckBox>(form, given ? "opt_Yes" : "opt_No").Checked = true;
-            Click(form, "btn_mSearch");
+            Answering(() => Click(form, "btn_mSearch"));
             return form;
         }
 
@@ -110,7 +110,7 @@ namespace meldaLix.Tests
         {
             OnUi(() =>
             {
-                var form = SearchYeList("00");
+                var form = SearchYeList(null);
                 var rows = Grid(form, "spr_YeList");
                 Assert.Equal(12, rows.Count);
                 Assert.Contains(Today.AddDays(-10).ToString("yyyy-MM-dd") + "|0001|김하늘|" + Child.ToString("yyyy-MM-dd") + "|F|3세5개월|BCG|1차접종||Y01|약01|01", rows);
@@ -132,8 +132,9 @@ namespace meldaLix.Tests
         {
             OnUi(() =>
             {
+                Execute("INSERT INTO yb VALUES ('" + Ymd(Today.AddDays(-5)) + "','0002','03',7,'Y03','약03')");
                 var form = SearchYeList("03");
-                Assert.Equal(new[] { "1차접종", "추가1차", "추가2차", "추가3차" }, Grid(form, "spr_YeList").Select(row => row.Split('|')[7]).OrderBy(name => name));
+                Assert.Equal(new[] { "", "1차접종", "추가1차", "추가2차", "추가3차" }, Grid(form, "spr_YeList").Select(row => row.Split('|')[7]).OrderBy(name => name));
 
                 Find<ComboBox>(form, "com_YeCode").SelectedValue = "04";
                 Click(form, "btn_mSearch");
@@ -147,9 +148,11 @@ namespace meldaLix.Tests
             OnUi(() =>
             {
                 var rows = Grid(SearchYeList("00", false), "spr_YeList");
-                Assert.Equal(7, rows.Count);
-                Assert.Contains(Today.AddDays(-7).ToString("yyyy-MM-dd") + "|0001|김하늘|" + Child.ToString("yyyy-MM-dd") + "|F|3세5개월|DTaP|2|120~180|Y03|약03|03", rows);
-                Assert.Equal(3, rows.Count(row => row.Contains("|0002|")));
+                Assert.Equal(new[]
+                {
+                    Today.AddDays(-8).ToString("yyyy-MM-dd") + "|0001|김하늘|" + Child.ToString("yyyy-MM-dd") + "|F|3세5개월|B형간염|3|180~180|Y02|약02|02",
+                    Today.AddDays(-7).ToString("yyyy-MM-dd") + "|0001|김하늘|" + Child.ToString("yyyy-MM-dd") + "|F|3세5개월|DTaP|2|120~180|Y03|약03|03",
+                }, rows);
             });
         }
 
@@ -169,6 +172,10 @@ namespace meldaLix.Tests
                     Today.AddDays(-8).ToString("yyyy-MM-dd") + "|B형간염|2차접종|Y02|약02",
                     Today.AddDays(-7).ToString("yyyy-MM-dd") + "|DTaP|1차접종|Y03|약03",
                 }, Grid(form, "spr_yeDdList"));
+
+                Find<TextBox>(form, "txt_Chart").Text = "0003";
+                Click(form, "btn_mSearch");
+                Assert.Empty(Grid(form, "spr_yeDdList"));
             });
         }
 
@@ -193,36 +200,41 @@ namespace meldaLix.Tests
                 var form = Form<frmYeFuPrint>();
                 Assert.Equal("0001|F/3세5개월", Find<TextBox>(form, "txt_Chart").Text + "|" + Find<TextBox>(form, "txt_Nai").Text);
                 var rows = Grid(form, "spr_YeFuList");
-                Assert.Equal(4, rows.Count);
-                Assert.DoesNotContain(rows, row => row.StartsWith("BCG"));
+                Assert.Equal(2, rows.Count);
                 Assert.Contains("DTaP|2차접종|4개월 ~ 6개월|" + Korean(Child.AddDays(120)) + " ~ " + Korean(Child.AddDays(180)) + "|2차 참고", rows);
-                Assert.Contains("B형간염|2차접종|1개월|" + new string(' ', 22) + " ~ " + Korean(Child.AddDays(30)) + "|", rows);
+                Assert.Contains("B형간염|3차접종|6개월|" + new string(' ', 22) + " ~ " + Korean(Child.AddDays(180)) + "|", rows);
+
+                Find<TextBox>(form, "txt_Chart").Text = "0002";
+                Click(form, "btn_mSearch");
+                Assert.Empty(Grid(form, "spr_YeFuList"));
             });
         }
 
         [Fact]
-        public void Printing_each_list_leaves_a_pdf_with_title_date_and_rows()
+        public void Printing_each_list_leaves_a_pdf_with_title_date_and_rows_on_the_chosen_printer()
         {
             OnUi(() =>
             {
-                string text = Printed(SearchYeList("00")).Replace(" ", "");
+                int jobs = Finished("PDF2");
+                string text = Printed(SearchYeList("00"), "PDF2").Replace(" ", "");
                 Assert.Contains("예방접종리스트", text);
                 Assert.Contains("출력일자:" + Today.ToString("yyyy-MM-dd"), text);
                 Assert.Contains("Page:1/1", text);
                 Assert.Contains("이바다", text);
 
                 new clsYebang().YeDdPrint(SuRec, Con, "0001", "김하늘", "");
-                text = Printed(Form<frmYeDdPrint>()).Replace(" ", "");
+                text = Printed(Form<frmYeDdPrint>(), "PDF2").Replace(" ", "");
                 Assert.Contains("예방접종내역출력", text);
                 Assert.Contains("출력일자:" + Today.ToString("yyyy년MM월dd일"), text);
                 Assert.Contains("B형간염", text);
 
                 new clsYebang().YeFuPrint(SuRec, Con, "0001", "김하늘", "");
-                text = Printed(Form<frmYeFuPrint>()).Replace(" ", "");
+                text = Printed(Form<frmYeFuPrint>(), "PDF2").Replace(" ", "");
                 Assert.Contains("예방접종향후일정출력", text);
                 Assert.Contains("DTaP", text);
                 Assert.Contains("2차참고", text);
-                Assert.Contains("~" + Korean(Child.AddDays(30)), text);
+                Assert.Contains("~" + Korean(Child.AddDays(180)), text);
+                Assert.Equal(jobs + 3, Finished("PDF2"));
             });
         }
 

@@ -956,6 +956,7 @@ namespace meldaLix
             SQL += "\n" + "ORDER BY yb_ymd ASC, yb_chart ASC, yb_mcode ASC, yb_chasu ASC ";
             Rs = modCommon.My_SELECT(modCommon.myCon, SQL, modCommon.WSREC.DBDir);
 
+            spr_yeDdList.Sheets[0].RowCount = 0;
             if (Rs.Rows.Count > 0)
             {
                 spr_yeDdList.Sheets[0].RowCount = 0;
@@ -1053,6 +1054,7 @@ namespace meldaLix
             // 인쇄
             if (PrintDialog1.ShowDialog() == DialogResult.OK)
             {
+                objSheet.Printer = PrintDialog1.PrinterSettings.PrinterName;
                 spr_yeDdList.Sheets[0].PrintInfo = objSheet;
                 spr_yeDdList.PrintSheet(0);
             }

@@ -45,7 +45,7 @@ namespace meldaLix
                 com_YeCode.DataSource = new BindingSource(comboSource, null);
                 com_YeCode.DisplayMember = "Value";
                 com_YeCode.ValueMember = "Key";
-                com_YeCode.SelectedIndex = -1;
+                com_YeCode.SelectedIndex = 0;
             }
 
             dtsl = null;
@@ -90,6 +90,7 @@ namespace meldaLix
                 for (int i = 0; i <= loopTo; i++)
                 {
                     Application.DoEvents();
+                    bChasu = "";
 
                     bAge = modCommon.AgeCalculate(Strings.Format(System.DateTime.Now, "yyyyMMdd"), dtsl.Rows[i]["wj_birthday"].ToString());
                     spr_YeList.Sheets[0].Cells[i, 0].Value = modCommon.Dtrim(dtsl.Rows[i]["yb_ymd"].ToString());
@@ -131,6 +132,7 @@ namespace meldaLix
             }
             else
             {
+                spr_YeList.Sheets[0].RowCount = 0;
                 spr_YeList.Sheets[0].RowCount = 50;
                 modCommon.Msg("해당기간의 접종내역이 없습니다.!!", MessageBoxButtons.OK, 1, "");
             }
@@ -156,6 +158,7 @@ namespace meldaLix
             sql += "\n  AND MID(kt_code, 3, 2) = yb_mcode";
             sql += "\n  AND ye_mcode = yb_mcode";
             sql += "\n  AND ye_chasu > yb_chasu";
+            sql += "\n  AND yb_chasu = (SELECT MAX(b.yb_chasu) FROM yb b WHERE b.yb_chart = yb.yb_chart AND b.yb_mcode = yb.yb_mcode)";
             sql += "\n  AND yb_ymd >= '" + Symd + "' ";
             sql += "\n  AND yb_ymd <= '" + Eymd + "' ";
             if (Strings.Trim(SyeCode) != "00")
@@ -194,6 +197,7 @@ namespace meldaLix
             }
             else
             {
+                spr_YeList.Sheets[0].RowCount = 0;
                 spr_YeList.Sheets[0].RowCount = 50;
                 Interaction.MsgBox("해당기간의 접종내역이 없습니다.!!", MsgBoxStyle.Information, "예 시 회 사 (주)");
             }
@@ -305,6 +309,7 @@ namespace meldaLix
 
             if (PrintDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) // Fpread 인쇄
             {
+                oPrint.Printer = PrintDialog1.PrinterSettings.PrinterName;
                 spr_YeList.Sheets[0].PrintInfo = oPrint;
                 spr_YeList.PrintSheet(0);
             }

@@ -1,4 +1,4 @@
-// Stand-in for FarPoint Spread's printing: prints a SheetView with its PrintInfo to the default printer.
+// Stand-in for FarPoint Spread's printing: prints a SheetView with its PrintInfo to its Printer, else the default printer.
 // The Header's codes: /l /c /r place the text that follows; /n starts a line; /p the page, /pc the
 // page count, // a slash; /fn"name" /fz"size" /fb /fi /fu /fk with /fsN define font N, /fN writes in it.
 using System;
@@ -45,6 +45,7 @@ namespace FarPoint.Win.Spread
             using (var document = new PrintDocument())
             {
                 document.PrintController = new StandardPrintController();
+                if (!string.IsNullOrEmpty(info.Printer)) document.PrinterSettings.PrinterName = info.Printer;
                 document.DefaultPageSettings.Landscape = info.Orientation == PrintOrientation.Landscape;
                 PrintMargin margin = info.Margin ?? new PrintMargin();
                 document.DefaultPageSettings.Margins = new Margins(margin.Left, margin.Right, margin.Top, margin.Bottom);

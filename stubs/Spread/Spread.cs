@@ -383,6 +383,7 @@ namespace FarPoint.Win.Spread
         public string Header { get; set; } = "";
         public PrintMargin Margin { get; set; } = new PrintMargin();
         public PrintOrientation Orientation { get; set; }
+        public string Printer { get; set; }
         public PrintType PrintType { get; set; }
         public bool ShowGrid { get; set; } = true;
         public PrintHeader ShowRowHeader { get; set; }

@@ -78,6 +78,7 @@ using static pelnodexModCommon.modCommon;
             margin.Bottom = 40;
             if (this.PrintDialog1.ShowDialog() == DialogResult.OK)
             {
+                printInfo.Printer = this.PrintDialog1.PrinterSettings.PrinterName;
                 this.spr_YeFuList.Sheets[0].PrintInfo = printInfo;
                 this.spr_YeFuList.PrintSheet(0);
             }
@@ -107,13 +108,19 @@ using static pelnodexModCommon.modCommon;
             cmdText += "\n       INNER JOIN ye on ye_mcode = yb_mcode and ye_chasu > yb_chasu";
             cmdText += "\nWHERE substring(kt_code,1,2) = '13'";
             cmdText += "\n  AND substring(kt_code,3,2) = yb_mcode";
+            cmdText += "\n  AND yb_chasu = (SELECT MAX(b.yb_chasu) FROM yb b WHERE b.yb_chart = yb.yb_chart AND b.yb_mcode = yb.yb_mcode)";
             cmdText = cmdText + "\n  AND yb_chart = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(this.txt_Chart.Text ?? "") + "'";
             table = modCommon.My_SELECT(modCommon.myCon, cmdText, modCommon.WSREC.DBDir);
+            this.spr_YeFuList.Sheets[0].RowCount = 0;
+            this.spr_YeFuList.Sheets[0].RowCount = table.Rows.Count;
             if (table.Rows.Count > 0)
             {
                 int num = table.Rows.Count - 1;
                 for (int i = 0; i <= num; i++)
                 {
+                    str2 = "";
+                    str5 = "";
+                    str6 = "";
                     str3 = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_sterm"]), this.dt_bYmd.Value), "yyyyMMdd");
                     str4 = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_eterm"]), this.dt_bYmd.Value), "yyyyMMdd");
                     if (Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(table.Rows[i]["ye_chasu"])))
