@@ -179,18 +179,24 @@ namespace meldaLix.Tests
             }
         }
 
+        // What a command prints.
+        private static string Output(string command, string arguments)
+        {
+            var process = Process.Start(new ProcessStartInfo(command, arguments) { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return text;
+        }
+
         // The jobs that CUPS has finished on the printer.
         public static int Finished(string printer)
         {
-            var process = Process.Start(new ProcessStartInfo("lpstat", "-W completed -o " + printer) { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return text.Split('\n').Count(line => line.StartsWith(printer + "-"));
+            return Output("lpstat", "-W completed -o " + printer).Split('\n').Count(line => line.StartsWith(printer + "-"));
         }
 
-        // Clicks 출력, answers the print dialog (picking the printer where one is named), and returns the text
-        // of the PDF that the printer made.
-        public static string Printed(Control form, string printer = null)
+        // Clicks 출력, picks the printer in the print dialog and answers it, and returns the text of the PDF
+        // that the printer made.
+        public static string Printed(Control form, string printer)
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
             Directory.CreateDirectory(folder);
@@ -202,10 +208,7 @@ namespace meldaLix.Tests
                 if (pdf != null)
                 {
                     Thread.Sleep(1000);
-                    var process = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                    string text = process.StandardOutput.ReadToEnd();
-                    process.WaitForExit();
-                    return text;
+                    return Output("pdftotext", "\"" + pdf + "\" -");
                 }
                 Thread.Sleep(500);
             }

@@ -956,7 +956,6 @@ namespace meldaLix
             SQL += "\n" + "ORDER BY yb_ymd ASC, yb_chart ASC, yb_mcode ASC, yb_chasu ASC ";
             Rs = modCommon.My_SELECT(modCommon.myCon, SQL, modCommon.WSREC.DBDir);
 
-            spr_yeDdList.Sheets[0].RowCount = 0;
             if (Rs.Rows.Count > 0)
             {
                 spr_yeDdList.Sheets[0].RowCount = 0;
@@ -1013,6 +1012,10 @@ namespace meldaLix
                     spr_yeDdList.Sheets[0].Cells[i, 3].Value = (Rs.Rows[i]["yb_yscode"]);
                     spr_yeDdList.Sheets[0].Cells[i, 4].Value = (Rs.Rows[i]["yb_ysmyung"]);
                 }
+            }
+            else
+            {
+                spr_yeDdList.Sheets[0].RowCount = 0;
             }
 
             Rs = null;
