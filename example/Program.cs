@@ -27,10 +27,11 @@ namespace meldaLixExample
                 case "YeFuPrint" when args.Length > 3: yebang.YeFuPrint(suRec, con, args[1], args[2], args[3]); break;
                 default:
                     Console.Error.WriteLine("usage: meldaLixExample YeAdd | YeList | YeDdPrint CHART NAME JUMIN | YeFuPrint CHART NAME JUMIN");
-                    return;
+                    break;
             }
             if (Application.OpenForms.Count > 0)
                 Application.Run(Application.OpenForms[0]);
+            con.Close();
         }
     }
 }
