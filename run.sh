@@ -68,7 +68,7 @@ example)
     start_display
     start_printer
     mariadb --socket="$SOCK" -e "DROP DATABASE IF EXISTS meldalix_sample; CREATE DATABASE meldalix_sample;"
-    cat src/meldaLix/meldaLix/meldaLix.sql example/sample.sql | mariadb --socket="$SOCK" meldalix_sample
+    cat src/meldaLix/meldaLix.sql example/sample.sql | mariadb --socket="$SOCK" meldalix_sample
     mono example/bin/Debug/net48/meldaLixExample.exe "$@"
     ;;
 *)

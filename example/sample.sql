@@ -1,4 +1,4 @@
--- The example's sample rows (loaded after src/meldaLix/meldaLix/meldaLix.sql).
+-- The example's sample rows (loaded after src/meldaLix/meldaLix.sql).
 -- Resident numbers are stored encrypted under the key that the modCommon stand-in reads them with.
 INSERT INTO kt (kt_code, kt_myung) VALUES
   ('1300', '예방접종'), ('1301', 'BCG'), ('1302', 'B형간염'), ('1303', 'DTaP'), ('1304', '폴리오');

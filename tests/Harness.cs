@@ -64,7 +64,7 @@ namespace meldaLix.Tests
             Con = new MySqlConnection("Server=127.0.0.1;Port=3307;User Id=melda;Password=melda;CharSet=utf8mb4;SslMode=None");
             Con.Open();
             Execute("DROP DATABASE IF EXISTS meldalix_test; CREATE DATABASE meldalix_test; USE meldalix_test;");
-            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meldaLix", "meldaLix", "meldaLix.sql")));
+            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meldaLix", "meldaLix.sql")));
             Execute("INSERT INTO kt VALUES ('1300','예방접종'), ('1301','BCG'), ('1302','B형간염'), ('1303','DTaP'), ('1304','폴리오')");
             Patient("0001", "김하늘", Child, "F", 4);
             Patient("0002", "이바다", Teen, "M", 3);
