@@ -4,37 +4,35 @@ namespace meldaLix
     using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.Data;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using pelnodexModCommon;
-using static pelnodexModCommon.modCommon;
     public partial class frmYeFuPrint : DevComponents.DotNetBar.OfficeForm
     {
         public void Environment_Setting()
         {
-            DataTable oraReader = new DataTable();
+            DataTable Rs = new DataTable();
             string cmdText = "";
             cmdText = cmdText + "\nSELECT wj_chart, wj_suname, wj_birthday, wj_sex, " + modCommon.Decryptsql("wj_jumin", "wj_jumin") + "";
             cmdText += "\nFROM wj";
             cmdText = cmdText + "\nWHERE wj_chart = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(modYebang.SCHART ?? "") + "'";
-            oraReader = modCommon.My_SELECT(modCommon.myCon, cmdText, modCommon.WSREC.DBDir);
-            if (oraReader.Rows.Count > 0)
+            Rs = modCommon.My_SELECT(modCommon.myCon, cmdText, modCommon.WSREC.DBDir);
+            if (Rs.Rows.Count > 0)
             {
-                this.txt_Chart.Text = Conversions.ToString(oraReader.Rows[0]["wj_chart"]);
-                this.txt_suName.Text = Conversions.ToString(oraReader.Rows[0]["wj_suname"]);
-                string left = modCommon.NaiGaesan(Strings.Format(DateTime.Now, "yyyyMMdd"), Conversions.ToString(oraReader.Rows[0]["wj_jumin"]));
-                string str3 = Conversions.ToString(oraReader.Rows[0]["wj_sex"]);
-                if (Conversion.Val(left) < 8.0)
+                this.txt_Chart.Text = Conversions.ToString(Rs.Rows[0]["wj_chart"]);
+                this.txt_suName.Text = Conversions.ToString(Rs.Rows[0]["wj_suname"]);
+                string NAI = modCommon.NaiGaesan(Strings.Format(DateTime.Now, "yyyyMMdd"), Conversions.ToString(Rs.Rows[0]["wj_jumin"]));
+                string Sex = Conversions.ToString(Rs.Rows[0]["wj_sex"]);
+                if (Conversion.Val(NAI) < 8.0)
                 {
-                    this.txt_Nai.Text = str3 + "/" + Conversions.ToString(Conversion.Val(Strings.Mid(left, 1, 3))) + "세" + Conversions.ToString(Conversion.Val(Strings.Mid(left, 4))) + "개월";
+                    this.txt_Nai.Text = Sex + "/" + Conversions.ToString(Conversion.Val(Strings.Mid(NAI, 1, 3))) + "세" + Conversions.ToString(Conversion.Val(Strings.Mid(NAI, 4))) + "개월";
                 }
                 else
                 {
-                    this.txt_Nai.Text = str3 + "/" + Conversions.ToString(Conversion.Val(Strings.Mid(left, 1, 3))) + "세";
+                    this.txt_Nai.Text = Sex + "/" + Conversions.ToString(Conversion.Val(Strings.Mid(NAI, 1, 3))) + "세";
                 }
-                this.dt_bYmd.Value = Conversions.ToDate(modCommon.Dtrim(Conversions.ToString(oraReader.Rows[0]["wj_birthday"])));
+                this.dt_bYmd.Value = Conversions.ToDate(modCommon.Dtrim(Conversions.ToString(Rs.Rows[0]["wj_birthday"])));
             }
-            oraReader = null;
+            Rs = null;
         }
 
         private void frmYeFuPrint_Load(object sender, EventArgs e)
@@ -48,29 +46,29 @@ using static pelnodexModCommon.modCommon;
         {
             FarPoint.Win.Spread.PrintInfo printInfo = new FarPoint.Win.Spread.PrintInfo();
             FarPoint.Win.Spread.PrintMargin margin = new FarPoint.Win.Spread.PrintMargin();
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
-            string str7 = "";
-            string str8 = "";
-            str6 = Strings.Trim(Strings.Format(this.dt_Pymd.Value, "yyyy")) + "년 " + Strings.Trim(Strings.Format(this.dt_Pymd.Value, "MM")) + "월 " + Strings.Trim(Strings.Format(this.dt_Pymd.Value, "dd")) + "일 ";
-            str7 = Strings.Trim(Strings.Format(this.dt_bYmd.Value, "yyyy")) + "년 " + Strings.Trim(Strings.Format(this.dt_bYmd.Value, "MM")) + "월 " + Strings.Trim(Strings.Format(this.dt_bYmd.Value, "dd")) + "일 ";
-            str8 = this.txt_Nai.Text;
-            str5 = "예 방 접 종 향 후 일 정 출 력";
-            str = "/fn\"돋움\"/fz\"16\"/fb1/fi0/fu1/fk0/fs1";
-            str2 = "/fn\"돋움\"/fz\"10\"/fb1/fi0/fu0/fk0/fs2";
-            str3 = str + "/f1/c" + str5 + "/n/n";
-            str4 = str2 + "/f2/l출력일자 : " + str6 + "/rPage: /p///pc/n";
+            string style1 = "";
+            string style2 = "";
+            string H_Header = "";
+            string H_Date = "";
+            string H_Row = "";
+            string strDate = "";
+            string strBirth = "";
+            string strNai = "";
+            strDate = Strings.Trim(Strings.Format(this.dt_Pymd.Value, "yyyy")) + "년 " + Strings.Trim(Strings.Format(this.dt_Pymd.Value, "MM")) + "월 " + Strings.Trim(Strings.Format(this.dt_Pymd.Value, "dd")) + "일 ";
+            strBirth = Strings.Trim(Strings.Format(this.dt_bYmd.Value, "yyyy")) + "년 " + Strings.Trim(Strings.Format(this.dt_bYmd.Value, "MM")) + "월 " + Strings.Trim(Strings.Format(this.dt_bYmd.Value, "dd")) + "일 ";
+            strNai = this.txt_Nai.Text;
+            H_Row = "예 방 접 종 향 후 일 정 출 력";
+            style1 = "/fn\"돋움\"/fz\"16\"/fb1/fi0/fu1/fk0/fs1";
+            style2 = "/fn\"돋움\"/fz\"10\"/fb1/fi0/fu0/fk0/fs2";
+            H_Header = style1 + "/f1/c" + H_Row + "/n/n";
+            H_Date = style2 + "/f2/l출력일자 : " + strDate + "/rPage: /p///pc/n";
             printInfo.PrintType = FarPoint.Win.Spread.PrintType.All;
             printInfo.Orientation = FarPoint.Win.Spread.PrintOrientation.Landscape;
             printInfo.ShowRowHeader = FarPoint.Win.Spread.PrintHeader.Hide;
             printInfo.UseSmartPrint = true;
             printInfo.ShowGrid = true;
             printInfo.ShowShadows = false;
-            printInfo.Header = str3 + str4;
+            printInfo.Header = H_Header + H_Date;
             printInfo.Margin = margin;
             margin.Left = 20;
             margin.Right = 10;
@@ -88,11 +86,11 @@ using static pelnodexModCommon.modCommon;
         {
             DataTable table = new DataTable();
             string cmdText;
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
+            string Chasu = "";
+            string Symd = "";
+            string Eymd = "";
+            string sTerm = "";
+            string eTerm = "";
             string tableName = "ye";
             string createName = "ye";
             bool showMessage = false;
@@ -100,7 +98,7 @@ using static pelnodexModCommon.modCommon;
             createName = "yb";
             tableName = "yb";
             showMessage = false;
-            modCommon.TableExist(ref modCommon.myCon, ref createName, ref modCommon.WSREC.DBDir, ref tableName, ref showMessage);
+            modCommon.TableExist(ref modCommon.myCon, ref tableName, ref modCommon.WSREC.DBDir, ref createName, ref showMessage);
             cmdText = "";
             cmdText += "\nSELECT IFNULL(ye_mcode, '') as ye_mcode, IFNULL(kt_myung, '') as kt_myung, IFNULL(ye_chasu, '') as ye_chasu, IFNULL(ye_sterm, '') as ye_sterm";
             cmdText += "\n     , IFNULL(ye_eterm, '') as ye_eterm, IFNULL(ye_danwi, '') as ye_danwi, IFNULL(ye_chamgo, '') as ye_chamgo";
@@ -115,70 +113,70 @@ using static pelnodexModCommon.modCommon;
             this.spr_YeFuList.Sheets[0].RowCount = table.Rows.Count;
             if (table.Rows.Count > 0)
             {
-                int num = table.Rows.Count - 1;
-                for (int i = 0; i <= num; i++)
+                int loopTo = table.Rows.Count - 1;
+                for (int i = 0; i <= loopTo; i++)
                 {
-                    str2 = "";
-                    str5 = "";
-                    str6 = "";
-                    str3 = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_sterm"]), this.dt_bYmd.Value), "yyyyMMdd");
-                    str4 = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_eterm"]), this.dt_bYmd.Value), "yyyyMMdd");
-                    if (Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(table.Rows[i]["ye_chasu"])))
+                    Chasu = "";
+                    sTerm = "";
+                    eTerm = "";
+                    Symd = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_sterm"]), this.dt_bYmd.Value), "yyyyMMdd");
+                    Eymd = Strings.Format(DateAndTime.DateAdd("d", Conversions.ToDouble(table.Rows[i]["ye_eterm"]), this.dt_bYmd.Value), "yyyyMMdd");
+                    if (Versioned.IsNumeric(table.Rows[i]["ye_chasu"]))
                     {
-                        object left = table.Rows[i]["ye_chasu"];
-                        if (Operators.ConditionalCompareObjectEqual(left, "1", false))
+                        object yeChasu = table.Rows[i]["ye_chasu"];
+                        if (Operators.ConditionalCompareObjectEqual(yeChasu, "1", false))
                         {
-                            str2 = "1차접종";
+                            Chasu = "1차접종";
                         }
-                        else if (Operators.ConditionalCompareObjectEqual(left, "2", false))
+                        else if (Operators.ConditionalCompareObjectEqual(yeChasu, "2", false))
                         {
-                            str2 = "2차접종";
+                            Chasu = "2차접종";
                         }
-                        else if (Operators.ConditionalCompareObjectEqual(left, "3", false))
+                        else if (Operators.ConditionalCompareObjectEqual(yeChasu, "3", false))
                         {
-                            str2 = "3차접종";
+                            Chasu = "3차접종";
                         }
-                        else if (Operators.ConditionalCompareObjectEqual(left, "4", false))
+                        else if (Operators.ConditionalCompareObjectEqual(yeChasu, "4", false))
                         {
-                            str2 = "추가1차";
+                            Chasu = "추가1차";
                         }
-                        else if (Operators.ConditionalCompareObjectEqual(left, "5", false))
+                        else if (Operators.ConditionalCompareObjectEqual(yeChasu, "5", false))
                         {
-                            str2 = "추가2차";
+                            Chasu = "추가2차";
                         }
-                        else if (Operators.ConditionalCompareObjectEqual(left, "6", false))
+                        else if (Operators.ConditionalCompareObjectEqual(yeChasu, "6", false))
                         {
-                            str2 = "추가3차";
+                            Chasu = "추가3차";
                         }
                     }
                     if (Operators.ConditionalCompareObjectEqual(table.Rows[i]["ye_danwi"], "주", false))
                     {
-                        str5 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 7));
-                        str6 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 7));
+                        sTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 7));
+                        eTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 7));
                     }
                     else if (Operators.ConditionalCompareObjectEqual(table.Rows[i]["ye_danwi"], "개월", false))
                     {
-                        str5 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 30));
-                        str6 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 30));
+                        sTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 30));
+                        eTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 30));
                     }
                     else if (Operators.ConditionalCompareObjectEqual(table.Rows[i]["ye_danwi"], "세", false))
                     {
-                        str5 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 0x16d));
-                        str6 = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 0x16d));
+                        sTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_sterm"], 365));
+                        eTerm = Conversions.ToString(Operators.DivideObject(table.Rows[i]["ye_eterm"], 365));
                     }
-                    this.spr_YeFuList.Sheets[0].Cells[i, 0].Value = RuntimeHelpers.GetObjectValue(table.Rows[i]["kt_myung"]);
-                    this.spr_YeFuList.Sheets[0].Cells[i, 1].Value = str2;
+                    this.spr_YeFuList.Sheets[0].Cells[i, 0].Value = table.Rows[i]["kt_myung"];
+                    this.spr_YeFuList.Sheets[0].Cells[i, 1].Value = Chasu;
                     if (Operators.ConditionalCompareObjectEqual(table.Rows[i]["ye_sterm"], table.Rows[i]["ye_eterm"], false))
                     {
-                        this.spr_YeFuList.Sheets[0].Cells[i, 2].Value = Operators.ConcatenateObject(str6, table.Rows[i]["ye_danwi"]);
-                        this.spr_YeFuList.Sheets[0].Cells[i, 3].Value = Strings.Space(0x16) + " ~ " + Strings.Format(Conversions.ToInteger(str4), "0000년00월00일");
+                        this.spr_YeFuList.Sheets[0].Cells[i, 2].Value = Operators.ConcatenateObject(eTerm, table.Rows[i]["ye_danwi"]);
+                        this.spr_YeFuList.Sheets[0].Cells[i, 3].Value = Strings.Space(22) + " ~ " + Strings.Format(Conversions.ToInteger(Eymd), "0000년00월00일");
                     }
                     else
                     {
-                        this.spr_YeFuList.Sheets[0].Cells[i, 2].Value = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(str5, table.Rows[i]["ye_danwi"]), " ~ "), str6), table.Rows[i]["ye_danwi"]);
-                        this.spr_YeFuList.Sheets[0].Cells[i, 3].Value = Strings.Format(Conversions.ToInteger(str3), "0000년00월00일") + " ~ " + Strings.Format(Conversions.ToInteger(str4), "0000년00월00일");
+                        this.spr_YeFuList.Sheets[0].Cells[i, 2].Value = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(sTerm, table.Rows[i]["ye_danwi"]), " ~ "), eTerm), table.Rows[i]["ye_danwi"]);
+                        this.spr_YeFuList.Sheets[0].Cells[i, 3].Value = Strings.Format(Conversions.ToInteger(Symd), "0000년00월00일") + " ~ " + Strings.Format(Conversions.ToInteger(Eymd), "0000년00월00일");
                     }
-                    this.spr_YeFuList.Sheets[0].Cells[i, 4].Value = RuntimeHelpers.GetObjectValue(table.Rows[i]["ye_chamgo"]);
+                    this.spr_YeFuList.Sheets[0].Cells[i, 4].Value = table.Rows[i]["ye_chamgo"];
                 }
             }
             table = null;
