@@ -108,18 +108,18 @@ namespace meldaLix
                     spr_YeList.Sheets[0].Cells[i, 6].Value = dtsl.Rows[i]["kt_myung"];
                     if (Versioned.IsNumeric(dtsl.Rows[i]["yb_chasu"]))
                     {
-                        object argExpression = dtsl.Rows[i]["yb_chasu"];
-                        if (Operators.ConditionalCompareObjectEqual(argExpression, "1", false))
+                        object ybChasu = dtsl.Rows[i]["yb_chasu"];
+                        if (Operators.ConditionalCompareObjectEqual(ybChasu, "1", false))
                             bChasu = "1차접종";
-                        else if (Operators.ConditionalCompareObjectEqual(argExpression, "2", false))
+                        else if (Operators.ConditionalCompareObjectEqual(ybChasu, "2", false))
                             bChasu = "2차접종";
-                        else if (Operators.ConditionalCompareObjectEqual(argExpression, "3", false))
+                        else if (Operators.ConditionalCompareObjectEqual(ybChasu, "3", false))
                             bChasu = "3차접종";
-                        else if (Operators.ConditionalCompareObjectEqual(argExpression, "4", false))
+                        else if (Operators.ConditionalCompareObjectEqual(ybChasu, "4", false))
                             bChasu = "추가1차";
-                        else if (Operators.ConditionalCompareObjectEqual(argExpression, "5", false))
+                        else if (Operators.ConditionalCompareObjectEqual(ybChasu, "5", false))
                             bChasu = "추가2차";
-                        else if (Operators.ConditionalCompareObjectEqual(argExpression, "6", false))
+                        else if (Operators.ConditionalCompareObjectEqual(ybChasu, "6", false))
                             bChasu = "추가3차";
                     }
 
